@@ -620,7 +620,7 @@ namespace garvevia {
             this.mute_button.Name = "mute_button";
             this.mute_button.Size = new System.Drawing.Size(85, 53);
             this.mute_button.TabIndex = 1;
-            this.mute_button.Text = "Unmute";
+            this.mute_button.Text = "Mute";
             this.mute_button.UseVisualStyleBackColor = true;
             this.mute_button.Click += new System.EventHandler(this.mute_button_Click);
             // 

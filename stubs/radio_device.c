@@ -38,12 +38,14 @@ static void log_call(const char *format, ...) {
     fclose(f);
 }
 
-/* The station the tuner is on, or NULL off station and while the radio is closed. */
+/* The station the tuner is on; off station and while the radio is closed, one with no signal
+ * and no RDS. */
 static const station *tuned(void) {
+    static const station none;
     for (int i = 0; opened && i < station_count; i++)
         if (stations[i].freq == curr_freq)
             return &stations[i];
-    return NULL;
+    return &none;
 }
 
 /* Opens the radio: reads the stations file; false when it can't be read (no radio attached). */
@@ -63,7 +65,8 @@ int pl_radio_init(void) {
             || s->freq < BAND_MIN || s->freq > BAND_MAX)
             continue;
         for (int i = 0; i < 5 && text; i++)
-            text = strchr(text, ';') ? strchr(text, ';') + 1 : NULL;
+            if ((text = strchr(text, ';')))
+                text++;
         s->ps[0] = s->rt[0] = 0;
         if (text) {
             size_t ps_len = strcspn(text, ";");
@@ -116,12 +119,12 @@ unsigned pl_GetCurrStation(void) {
 
 const char *pl_GetRDS_ps(void) {
     log_call("pl_GetRDS_ps");
-    return tuned() ? tuned()->ps : "";
+    return tuned()->ps;
 }
 
 const char *pl_GetRDSText(void) {
     log_call("pl_GetRDSText");
-    return tuned() ? tuned()->rt : "";
+    return tuned()->rt;
 }
 
 void pl_SetMute(int mute) {
@@ -132,22 +135,22 @@ void pl_SetMute(int mute) {
 
 int pl_GetRSSI(void) {
     log_call("pl_GetRSSI");
-    return tuned() ? tuned()->rssi : 0;
+    return tuned()->rssi;
 }
 
 int pl_GetSNR(void) {
     log_call("pl_GetSNR");
-    return tuned() ? tuned()->snr : 0;
+    return tuned()->snr;
 }
 
 int pl_GetStereoBlend(void) {
     log_call("pl_GetStereoBlend");
-    return tuned() ? tuned()->blend : 0;
+    return tuned()->blend;
 }
 
 int pl_GetPilot(void) {
     log_call("pl_GetPilot");
-    return tuned() ? tuned()->pilot : 0;
+    return tuned()->pilot;
 }
 
 /* Sets the volume, 0..100; other values change nothing. */

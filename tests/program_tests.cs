@@ -175,6 +175,19 @@ namespace tests
 		}
 
 		[Fact]
+		public void G5_the_volume_up_down_arrows_give_the_device_their_value()
+		{
+			start();
+			var up_down = (NumericUpDown)get("volume_numericUpDown");
+			up_down.DownButton();
+			up_down.DownButton();
+			Assert.Equal("98%", text("volume_textBox"));
+			up_down.UpButton();
+			Assert.Equal("99%", text("volume_textBox"));
+			Assert.Equal(new[] { "pl_SetVolume 99", "pl_SetVolume 98", "pl_SetVolume 99" }, device.calls("pl_SetVolume 100"));
+		}
+
+		[Fact]
 		public void G6_mute_button_toggles_the_device_mute_and_names_the_next_click()
 		{
 			start();

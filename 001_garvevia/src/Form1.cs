@@ -469,7 +469,7 @@ namespace garvevia {
         }
 
         private void volume_numericUpDown_ValueChanged(object sender, EventArgs e) {
-            
+            change_volume(0);
         }
 
         /// <summary>

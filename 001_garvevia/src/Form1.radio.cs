@@ -118,10 +118,10 @@ namespace garvevia {
             frequency = Convert.ToUInt32(sIniGetValue(options_ini_section_name,
                                                       frequency_name,
                                                       Convert.ToString(min_freq)));
-            volume_numericUpDown.Value = Convert.ToDecimal(sIniGetValue(options_ini_section_name,
-                                                                        volume_name,
-                                                                        Convert.ToString(volume_numericUpDown.Value)));
-            change_volume(0);
+            change_volume(Convert.ToInt32(sIniGetValue(options_ini_section_name,
+                                                       volume_name,
+                                                       Convert.ToString(volume_numericUpDown.Value)))
+                          - (int)volume_numericUpDown.Value);
             volume_change_step = Convert.ToInt32(sIniGetValue(options_ini_section_name,
                                                               volume_change_step_name,
                                                               Convert.ToString(volume_change_step)));
@@ -201,6 +201,7 @@ namespace garvevia {
 
         /// <summary>
         /// Changes the volume by step, held to 0..100, shows it and gives it to the radio.
+        /// A new value goes to volume_numericUpDown, whose ValueChanged comes back here with step 0.
         /// </summary>
         void change_volume(int step) {
             int volume = (int)volume_numericUpDown.Value + step;
@@ -209,7 +210,10 @@ namespace garvevia {
             } else if(volume > 100) {
                 volume = 100;
             }
-            volume_numericUpDown.Value = volume;
+            if(volume_numericUpDown.Value != volume) {
+                volume_numericUpDown.Value = volume;
+                return;
+            }
             volume_textBox.Text = Convert.ToString(volume) + "%";
             Module1.pl_SetVolume((uint)volume);
         }

@@ -31,7 +31,7 @@ namespace tests
 		public void P1_initialize_opens_the_tuner_shutdown_closes_it_and_both_are_logged()
 		{
 			radio.ShutdownRadio();
-			Assert.Equal(101700, radio.TuneFreq(101700));
+			Assert.Equal(-1, radio.TuneFreq(101700));
 			Assert.NotEqual(101700, radio.GetStation());
 			Assert.Equal(new[] { "pl_radio_init", "pl_radio_deinit", "pl_FMTune 101700" }, device.calls());
 
@@ -69,10 +69,10 @@ namespace tests
 		}
 
 		[Fact]
-		public void P4_get_station_gives_the_tuner_frequency_not_the_one_asked_for()
+		public void P4_a_refused_tune_gives_minus_one_and_leaves_the_tuner_where_it_was()
 		{
 			radio.TuneFreq(99000);
-			Assert.Equal(120000, radio.TuneFreq(120000));
+			Assert.Equal(-1, radio.TuneFreq(120000));
 			Assert.Equal(99000, radio.GetStation());
 		}
 
@@ -111,13 +111,15 @@ namespace tests
 		}
 
 		[Fact]
-		public void Resume_while_muted_leaves_the_tuner_closed_yet_returns_true()
+		public void P7_resume_while_muted_reopens_the_tuner_muted_and_unmute_gives_it_back()
 		{
-			radio.TuneFreq(101700);
 			radio.Mute();
+			radio.StandbyRadio(101700);
 			Assert.True(radio.ResumeRadio(101700));
-			radio.TuneFreq(104300);
-			Assert.Equal(101700, radio.GetStation());
+			radio.UnMute();
+			Assert.Equal(104300, radio.TuneFreq(104300));
+			Assert.Equal(104300, radio.GetStation());
+			Assert.Equal(new[] { "pl_radio_init", "pl_SetMute 1", "pl_SetMute 0", "pl_FMTune 104300" }, device.calls("pl_radio_deinit"));
 		}
 
 		[Fact]

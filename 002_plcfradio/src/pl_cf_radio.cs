@@ -99,14 +99,15 @@ namespace pl_cf_radio
 			// open does not call pl_radio_init twice.
 			pl_radio_deinit();
 			radio_opened = false;
-			// While muted the tuner stays closed after resume, and the method still returns true
-			// whether or not it reopened.
-			if(!muted)
+			// The tuner reopens muted or not; a mute set before resume is set on it again, and the
+			// result tells whether it reopened.
+			radio_opened = pl_radio_init();
+			if(muted)
 				{
-				radio_opened = pl_radio_init();
+				pl_SetMute(true);
 				}
 			
-            return true;
+            return radio_opened;
         }
 
         #endregion
@@ -116,12 +117,12 @@ namespace pl_cf_radio
         public int TuneFreq(int Freq)
         {
 			// Convert.ToUInt32 throws OverflowException for a negative frequency.
-			pl_FMTune(Convert.ToUInt32(Freq));
+			bool tuned = pl_FMTune(Convert.ToUInt32(Freq));
 			
-			// Gives the tuner a short pause after tuning; the requested frequency is returned as
-			// given, and the pl_FMTune result is ignored.
+			// Gives the tuner a short pause after tuning; the requested frequency is returned once
+			// tuned, and -1 when the driver refused it.
 			System.Threading.Thread.Sleep(50);			
-			return Freq;
+			return tuned ? Freq : -1;
 			}
 
         public int SeekFreq(RADIO_DIRECTION searchDirection, int currentFreq)

@@ -98,7 +98,6 @@ namespace pl_cf_radio
 			// Always closes the tuner before reopening, so resuming after an earlier successful
 			// open does not call pl_radio_init twice.
 			pl_radio_deinit();
-			radio_opened = false;
 			// The tuner reopens muted or not; a mute set before resume is set on it again, and the
 			// result tells whether it reopened.
 			radio_opened = pl_radio_init();

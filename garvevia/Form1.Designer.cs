@@ -225,7 +225,7 @@ namespace garvevia {
             this.tune_up_button.TabIndex = 2;
             this.tune_up_button.Text = ">";
             this.tune_up_button.UseVisualStyleBackColor = true;
-            this.tune_up_button.Click += new System.EventHandler(this.tune_top_button_Click);
+            this.tune_up_button.Click += new System.EventHandler(this.tune_up_button_Click);
             // 
             // radiotext_textBox
             // 

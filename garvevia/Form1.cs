@@ -460,7 +460,7 @@ namespace garvevia {
             return mini_string;
         }
         
-        private void tune_top_button_Click(object sender, EventArgs e) {
+        private void tune_up_button_Click(object sender, EventArgs e) {
             radio_tune_up();
         }
 

@@ -733,10 +733,10 @@ namespace garvevia {
                 }
             } else if(m.Msg == Module1.WM_HOTKEY) {
                 // Hotkey ids run 101..118 in the order registered by CreateGlobalHotKeys, so
-                // subtracting 101 maps each id to a case. Changing any *_ghk_id without keeping
-                // them consecutive from 101 in this order would send the hotkey to the wrong
+                // subtracting seek_up_ghk_id maps each id to a case. Changing any *_ghk_id without
+                // keeping them consecutive from 101 in this order would send the hotkey to the wrong
                 // action.
-                switch(m.WParam.ToInt32()-101) {
+                switch(m.WParam.ToInt32() - seek_up_ghk_id) {
                     case 0:  //seek_up
                         radio_seek_up();
                         break;

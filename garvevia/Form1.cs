@@ -496,7 +496,7 @@ namespace garvevia {
         /// must stay at index 0.
         /// </summary>
         void show_or_hide() {
-            this.Visible = (this.Visible ? false : true);
+            this.Visible = !this.Visible;
 
             if(this.Visible == true) {
 

@@ -14,30 +14,30 @@ namespace pl_cf_radio
 		
 		//-------------------------------------------
 		//DLL init and deinit calls.
-        [DllImport("dorletix_radio_dll_vc2008.dll")]
+        [DllImport(pl_radio_dll)]
         public static extern bool pl_radio_init();
 		
-        [DllImport("dorletix_radio_dll_vc2008.dll")]		
+        [DllImport(pl_radio_dll)]		
         public static extern bool pl_radio_deinit();	
 
-        [DllImport("dorletix_radio_dll_vc2008.dll")]
+        [DllImport(pl_radio_dll)]
         public static extern bool pl_FMTune(uint FM_Freq);			
 
-        [DllImport("dorletix_radio_dll_vc2008.dll")]	
+        [DllImport(pl_radio_dll)]	
 		public static extern uint pl_async_SeekStation(bool SeekUp);		
 
-        [DllImport("dorletix_radio_dll_vc2008.dll")]		
+        [DllImport(pl_radio_dll)]		
 		public static extern uint pl_GetCurrStation();		
 		
-        [DllImport("dorletix_radio_dll_vc2008.dll")]		
+        [DllImport(pl_radio_dll)]		
 		public static extern IntPtr pl_GetRDS_ps();		
 		
 		
-        [DllImport("dorletix_radio_dll_vc2008.dll")]		
+        [DllImport(pl_radio_dll)]		
 		public static extern IntPtr pl_GetRDSText();			
 		
 				
-		[DllImport("dorletix_radio_dll_vc2008.dll")]
+		[DllImport(pl_radio_dll)]
         public static extern void pl_SetMute(bool mute);		
 		//-------------------------------------------
 

@@ -151,13 +151,9 @@ namespace pl_cf_radio
 
         public int GetStation()
         {
-            int current = -1;
-			
 			// Convert.ToInt32 throws OverflowException if the driver returns a value above
 			// int.MaxValue.
-			current = Convert.ToInt32(pl_GetCurrStation());
-
-            return current;
+			return Convert.ToInt32(pl_GetCurrStation());
 			}
 
         public string GetRDSInformation()

@@ -40,8 +40,8 @@ namespace garvevia {
             this.tune_up_button = new System.Windows.Forms.Button();
             this.radiotext_textBox = new System.Windows.Forms.TextBox();
             this.program_service_textBox = new System.Windows.Forms.TextBox();
-            this.label4 = new System.Windows.Forms.Label();
-            this.label5 = new System.Windows.Forms.Label();
+            this.program_service_label = new System.Windows.Forms.Label();
+            this.radiotext_label = new System.Windows.Forms.Label();
             this.check_radio_timer = new System.Windows.Forms.Timer(this.components);
             this.station_buttons_flowLayoutPanel = new System.Windows.Forms.FlowLayoutPanel();
             this.station_1_button = new System.Windows.Forms.Button();
@@ -63,11 +63,11 @@ namespace garvevia {
             this.exit_ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.stations_butons_timer = new System.Windows.Forms.Timer(this.components);
             this.panel1 = new System.Windows.Forms.Panel();
-            this.flowLayoutPanel1 = new System.Windows.Forms.FlowLayoutPanel();
+            this.rds_flowLayoutPanel = new System.Windows.Forms.FlowLayoutPanel();
             this.panel2 = new System.Windows.Forms.Panel();
             this.rt_curr_index_timer = new System.Windows.Forms.Timer(this.components);
             this.soft_stereo_label = new System.Windows.Forms.Label();
-            this.flowLayoutPanel2 = new System.Windows.Forms.FlowLayoutPanel();
+            this.snr_flowLayoutPanel = new System.Windows.Forms.FlowLayoutPanel();
             this.antenna_symbol_label = new System.Windows.Forms.Label();
             this.snr_1_panel = new System.Windows.Forms.Panel();
             this.snr_2_panel = new System.Windows.Forms.Panel();
@@ -84,8 +84,8 @@ namespace garvevia {
             this.station_buttons_flowLayoutPanel.SuspendLayout();
             this.radio_controls_flowLayoutPanel.SuspendLayout();
             this.tray_contextMenuStrip.SuspendLayout();
-            this.flowLayoutPanel1.SuspendLayout();
-            this.flowLayoutPanel2.SuspendLayout();
+            this.rds_flowLayoutPanel.SuspendLayout();
+            this.snr_flowLayoutPanel.SuspendLayout();
             this.SuspendLayout();
             // 
             // seek_down_button
@@ -253,27 +253,27 @@ namespace garvevia {
             this.program_service_textBox.Text = "01234567";
             this.program_service_textBox.Enter += new System.EventHandler(this.program_service_textBox_Enter);
             // 
-            // label4
+            // program_service_label
             // 
-            this.label4.AutoSize = true;
-            this.label4.Font = new System.Drawing.Font("Microsoft Sans Serif", 22F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.label4.Location = new System.Drawing.Point(0, 4);
-            this.label4.Margin = new System.Windows.Forms.Padding(0, 4, 0, 0);
-            this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(71, 36);
-            this.label4.TabIndex = 87;
-            this.label4.Text = "PS :";
+            this.program_service_label.AutoSize = true;
+            this.program_service_label.Font = new System.Drawing.Font("Microsoft Sans Serif", 22F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.program_service_label.Location = new System.Drawing.Point(0, 4);
+            this.program_service_label.Margin = new System.Windows.Forms.Padding(0, 4, 0, 0);
+            this.program_service_label.Name = "program_service_label";
+            this.program_service_label.Size = new System.Drawing.Size(71, 36);
+            this.program_service_label.TabIndex = 87;
+            this.program_service_label.Text = "PS :";
             // 
-            // label5
+            // radiotext_label
             // 
-            this.label5.AutoSize = true;
-            this.label5.Font = new System.Drawing.Font("Microsoft Sans Serif", 22F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.label5.Location = new System.Drawing.Point(263, 4);
-            this.label5.Margin = new System.Windows.Forms.Padding(44, 4, 0, 0);
-            this.label5.Name = "label5";
-            this.label5.Size = new System.Drawing.Size(71, 36);
-            this.label5.TabIndex = 88;
-            this.label5.Text = "RT :";
+            this.radiotext_label.AutoSize = true;
+            this.radiotext_label.Font = new System.Drawing.Font("Microsoft Sans Serif", 22F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.radiotext_label.Location = new System.Drawing.Point(263, 4);
+            this.radiotext_label.Margin = new System.Windows.Forms.Padding(44, 4, 0, 0);
+            this.radiotext_label.Name = "radiotext_label";
+            this.radiotext_label.Size = new System.Drawing.Size(71, 36);
+            this.radiotext_label.TabIndex = 88;
+            this.radiotext_label.Text = "RT :";
             // 
             // check_radio_timer
             // 
@@ -503,17 +503,17 @@ namespace garvevia {
             this.panel1.TabIndex = 93;
             this.panel1.Visible = false;
             // 
-            // flowLayoutPanel1
+            // rds_flowLayoutPanel
             // 
-            this.flowLayoutPanel1.AutoSize = true;
-            this.flowLayoutPanel1.Controls.Add(this.label4);
-            this.flowLayoutPanel1.Controls.Add(this.program_service_textBox);
-            this.flowLayoutPanel1.Controls.Add(this.label5);
-            this.flowLayoutPanel1.Controls.Add(this.radiotext_textBox);
-            this.flowLayoutPanel1.Location = new System.Drawing.Point(12, 12);
-            this.flowLayoutPanel1.Name = "flowLayoutPanel1";
-            this.flowLayoutPanel1.Size = new System.Drawing.Size(684, 47);
-            this.flowLayoutPanel1.TabIndex = 94;
+            this.rds_flowLayoutPanel.AutoSize = true;
+            this.rds_flowLayoutPanel.Controls.Add(this.program_service_label);
+            this.rds_flowLayoutPanel.Controls.Add(this.program_service_textBox);
+            this.rds_flowLayoutPanel.Controls.Add(this.radiotext_label);
+            this.rds_flowLayoutPanel.Controls.Add(this.radiotext_textBox);
+            this.rds_flowLayoutPanel.Location = new System.Drawing.Point(12, 12);
+            this.rds_flowLayoutPanel.Name = "rds_flowLayoutPanel";
+            this.rds_flowLayoutPanel.Size = new System.Drawing.Size(684, 47);
+            this.rds_flowLayoutPanel.TabIndex = 94;
             // 
             // panel2
             // 
@@ -542,19 +542,19 @@ namespace garvevia {
             this.soft_stereo_label.MouseDown += new System.Windows.Forms.MouseEventHandler(this.soft_stereo_label_MouseDown);
             this.soft_stereo_label.MouseUp += new System.Windows.Forms.MouseEventHandler(this.soft_stereo_label_MouseUp);
             // 
-            // flowLayoutPanel2
+            // snr_flowLayoutPanel
             // 
-            this.flowLayoutPanel2.AutoSize = true;
-            this.flowLayoutPanel2.Controls.Add(this.antenna_symbol_label);
-            this.flowLayoutPanel2.Controls.Add(this.snr_1_panel);
-            this.flowLayoutPanel2.Controls.Add(this.snr_2_panel);
-            this.flowLayoutPanel2.Controls.Add(this.snr_3_panel);
-            this.flowLayoutPanel2.Controls.Add(this.snr_4_panel);
-            this.flowLayoutPanel2.Controls.Add(this.snr_5_panel);
-            this.flowLayoutPanel2.Location = new System.Drawing.Point(596, 77);
-            this.flowLayoutPanel2.Name = "flowLayoutPanel2";
-            this.flowLayoutPanel2.Size = new System.Drawing.Size(88, 38);
-            this.flowLayoutPanel2.TabIndex = 97;
+            this.snr_flowLayoutPanel.AutoSize = true;
+            this.snr_flowLayoutPanel.Controls.Add(this.antenna_symbol_label);
+            this.snr_flowLayoutPanel.Controls.Add(this.snr_1_panel);
+            this.snr_flowLayoutPanel.Controls.Add(this.snr_2_panel);
+            this.snr_flowLayoutPanel.Controls.Add(this.snr_3_panel);
+            this.snr_flowLayoutPanel.Controls.Add(this.snr_4_panel);
+            this.snr_flowLayoutPanel.Controls.Add(this.snr_5_panel);
+            this.snr_flowLayoutPanel.Location = new System.Drawing.Point(596, 77);
+            this.snr_flowLayoutPanel.Name = "snr_flowLayoutPanel";
+            this.snr_flowLayoutPanel.Size = new System.Drawing.Size(88, 38);
+            this.snr_flowLayoutPanel.TabIndex = 97;
             // 
             // antenna_symbol_label
             // 
@@ -677,10 +677,10 @@ namespace garvevia {
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(714, 292);
-            this.Controls.Add(this.flowLayoutPanel1);
+            this.Controls.Add(this.rds_flowLayoutPanel);
             this.Controls.Add(this.panel2);
             this.Controls.Add(this.panel1);
-            this.Controls.Add(this.flowLayoutPanel2);
+            this.Controls.Add(this.snr_flowLayoutPanel);
             this.Controls.Add(this.mute_button);
             this.Controls.Add(this.stereo_pilot_textBox);
             this.Controls.Add(this.volume_up_button);
@@ -709,10 +709,10 @@ namespace garvevia {
             this.radio_controls_flowLayoutPanel.ResumeLayout(false);
             this.radio_controls_flowLayoutPanel.PerformLayout();
             this.tray_contextMenuStrip.ResumeLayout(false);
-            this.flowLayoutPanel1.ResumeLayout(false);
-            this.flowLayoutPanel1.PerformLayout();
-            this.flowLayoutPanel2.ResumeLayout(false);
-            this.flowLayoutPanel2.PerformLayout();
+            this.rds_flowLayoutPanel.ResumeLayout(false);
+            this.rds_flowLayoutPanel.PerformLayout();
+            this.snr_flowLayoutPanel.ResumeLayout(false);
+            this.snr_flowLayoutPanel.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -727,11 +727,11 @@ namespace garvevia {
         private System.Windows.Forms.Timer volume_down_timer;
         private System.Windows.Forms.Timer volume_up_timer;
         private System.Windows.Forms.Panel panel1;
-        private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
+        private System.Windows.Forms.FlowLayoutPanel rds_flowLayoutPanel;
         private System.Windows.Forms.Panel panel2;
         private System.Windows.Forms.Timer rt_curr_index_timer;
         private System.Windows.Forms.Label soft_stereo_label;
-        private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel2;
+        private System.Windows.Forms.FlowLayoutPanel snr_flowLayoutPanel;
         private System.Windows.Forms.Label antenna_symbol_label;
         private System.Windows.Forms.Panel snr_1_panel;
         private System.Windows.Forms.Panel snr_2_panel;
@@ -759,8 +759,8 @@ namespace garvevia {
         private System.Windows.Forms.TextBox stereo_pilot_textBox;
         private System.Windows.Forms.TextBox radiotext_textBox;
         private System.Windows.Forms.TextBox program_service_textBox;
-        private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label program_service_label;
+        private System.Windows.Forms.Label radiotext_label;
         private System.Windows.Forms.Timer check_radio_timer;
         private System.Windows.Forms.Button seek_down_button;
         private System.Windows.Forms.Button seek_up_button;

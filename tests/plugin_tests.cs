@@ -28,7 +28,7 @@ namespace tests
 		}
 
 		[Fact]
-		public void P1_initialize_opens_the_tuner_shutdown_closes_it_and_both_are_logged()
+		public void Initialize_opens_the_tuner_shutdown_closes_it_and_both_are_logged()
 		{
 			radio.ShutdownRadio();
 			Assert.Equal(-1, radio.TuneFreq(101700));
@@ -50,14 +50,14 @@ namespace tests
 		}
 
 		[Fact]
-		public void P2_tune_sets_the_tuner_and_returns_the_frequency()
+		public void Tune_sets_the_tuner_and_returns_the_frequency()
 		{
 			Assert.Equal(104300, radio.TuneFreq(104300));
 			Assert.Equal(104300, radio.GetStation());
 		}
 
 		[Fact]
-		public void P3_seek_starts_a_seek_and_returns_minus_two_or_minus_one_for_another_direction()
+		public void Seek_starts_a_seek_and_returns_minus_two_or_minus_one_for_another_direction()
 		{
 			radio.TuneFreq(101700);
 			Assert.Equal(-2, radio.SeekFreq(RADIO_DIRECTION.SEEK_UP, 101700));
@@ -69,7 +69,7 @@ namespace tests
 		}
 
 		[Fact]
-		public void P4_a_refused_tune_gives_minus_one_and_leaves_the_tuner_where_it_was()
+		public void A_refused_tune_gives_minus_one_and_leaves_the_tuner_where_it_was()
 		{
 			radio.TuneFreq(99000);
 			Assert.Equal(-1, radio.TuneFreq(120000));
@@ -77,7 +77,7 @@ namespace tests
 		}
 
 		[Fact]
-		public void P5_rds_gives_the_text_else_the_station_name_else_null()
+		public void Rds_gives_the_text_else_the_station_name_else_null()
 		{
 			radio.TuneFreq(101700);
 			Assert.Equal(device.rt_101700, radio.GetRDSInformation());
@@ -90,7 +90,7 @@ namespace tests
 		}
 
 		[Fact]
-		public void P6_mute_and_unmute_set_the_device_mute()
+		public void Mute_and_unmute_set_the_device_mute()
 		{
 			radio.Mute();
 			radio.UnMute();
@@ -98,7 +98,7 @@ namespace tests
 		}
 
 		[Fact]
-		public void P7_standby_closes_the_tuner_and_resume_reopens_it()
+		public void Standby_closes_the_tuner_and_resume_reopens_it()
 		{
 			radio.TuneFreq(101700);
 			radio.StandbyRadio(101700);
@@ -111,7 +111,7 @@ namespace tests
 		}
 
 		[Fact]
-		public void P7_resume_while_muted_reopens_the_tuner_muted_and_unmute_gives_it_back()
+		public void Resume_while_muted_reopens_the_tuner_muted_and_unmute_gives_it_back()
 		{
 			radio.Mute();
 			radio.StandbyRadio(101700);
@@ -123,7 +123,7 @@ namespace tests
 		}
 
 		[Fact]
-		public void P8_band_and_stereo_lock_answer_false()
+		public void Band_and_stereo_lock_answer_false()
 		{
 			Assert.False(radio.SetTuneBand(default(RADIO_TUNE_BAND)));
 			Assert.False(radio.StereoLockSupport());

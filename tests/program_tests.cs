@@ -68,7 +68,7 @@ namespace tests
 		}
 
 		[Fact]
-		public void G1_start_reads_the_ini_and_opens_the_radio_once_one_is_attached()
+		public void Start_reads_the_ini_and_opens_the_radio_once_one_is_attached()
 		{
 			device.detach();
 			start("[options]", "frequency=104300", "volume=42", "[radio_stations]", "station_2=95500");
@@ -86,7 +86,7 @@ namespace tests
 		}
 
 		[Fact]
-		public void G2_seek_buttons_and_hotkeys_move_to_the_next_station()
+		public void Seek_buttons_and_hotkeys_move_to_the_next_station()
 		{
 			start("[options]", "frequency=87500");
 			click("seek_up_button");
@@ -100,7 +100,7 @@ namespace tests
 		}
 
 		[Fact]
-		public void G3_tune_steps_a_tenth_of_a_megahertz_and_wraps_at_the_band_ends()
+		public void Tune_steps_a_tenth_of_a_megahertz_and_wraps_at_the_band_ends()
 		{
 			start("[options]", "frequency=107900");
 			click("tune_up_button");
@@ -114,7 +114,7 @@ namespace tests
 		}
 
 		[Fact]
-		public void G4_a_click_tunes_a_preset_and_a_two_second_hold_stores_it()
+		public void A_click_tunes_a_preset_and_a_two_second_hold_stores_it()
 		{
 			start("[options]", "frequency=101700", "[radio_stations]", "station_1=104300");
 			hold("station_3_button", "station_button_press_DateTime");
@@ -154,7 +154,7 @@ namespace tests
 		}
 
 		[Fact]
-		public void G5_volume_buttons_and_hotkeys_change_it_within_0_to_100()
+		public void Volume_buttons_and_hotkeys_change_it_within_0_to_100()
 		{
 			start("[options]", "volume=95", "volume_change_step=60");
 			send(WM_HOTKEY, 105);
@@ -175,7 +175,7 @@ namespace tests
 		}
 
 		[Fact]
-		public void G5_the_volume_up_down_arrows_give_the_device_their_value()
+		public void The_volume_up_down_arrows_give_the_device_their_value()
 		{
 			start();
 			var up_down = (NumericUpDown)get("volume_numericUpDown");
@@ -188,7 +188,7 @@ namespace tests
 		}
 
 		[Fact]
-		public void G6_mute_button_toggles_the_device_mute_and_names_the_next_click()
+		public void Mute_button_toggles_the_device_mute_and_names_the_next_click()
 		{
 			start();
 			Assert.Equal("Mute", text("mute_button"));
@@ -200,7 +200,7 @@ namespace tests
 		}
 
 		[Fact]
-		public void G7_data_timer_shows_what_the_tuner_gives()
+		public void Data_timer_shows_what_the_tuner_gives()
 		{
 			start("[options]", "frequency=101700");
 			tick("radio_data_timer");
@@ -250,7 +250,7 @@ namespace tests
 		}
 
 		[Fact]
-		public void G8_a_two_second_hold_on_stereo_shows_and_hides_the_advanced_info()
+		public void A_two_second_hold_on_stereo_shows_and_hides_the_advanced_info()
 		{
 			start();
 			int width = form.ClientSize.Width;
@@ -266,7 +266,7 @@ namespace tests
 		}
 
 		[Fact]
-		public void G9_tray_icon_and_menu_show_hide_and_exit()
+		public void Tray_icon_and_menu_show_hide_and_exit()
 		{
 			start();
 			ToolStripItem show_hide = ((ContextMenuStrip)get("tray_contextMenuStrip")).Items[0];
@@ -283,7 +283,7 @@ namespace tests
 		}
 
 		[Fact]
-		public void G10_hotkeys_are_registered_from_the_ini_and_dispatched_by_id()
+		public void Hotkeys_are_registered_from_the_ini_and_dispatched_by_id()
 		{
 			start("[global_hotkeys]", "seek_up_mod=3", "seek_up_key=65");
 			Assert.Equal(new uint[] { 3, 65, 7, '2', 0, 0xb0, 2, 0x7a },
@@ -296,7 +296,7 @@ namespace tests
 		}
 
 		[Fact]
-		public void G11_suspend_stops_the_radio_and_resume_lets_it_open_again()
+		public void Suspend_stops_the_radio_and_resume_lets_it_open_again()
 		{
 			start("[options]", "frequency=99000");
 			send(WM_POWERBROADCAST, 0x0004);
@@ -308,7 +308,7 @@ namespace tests
 		}
 
 		[Fact]
-		public void G12_close_saves_options_hotkeys_and_presets_that_the_next_start_reads()
+		public void Close_saves_options_hotkeys_and_presets_that_the_next_start_reads()
 		{
 			start();
 			click("seek_up_button");
